@@ -25,9 +25,9 @@ namespace EscapeEngine.UILogic
 			UIButton currentButton = GetComponent<UIButton>();
 			// The frame is optional, but the button always gets the same sprite name. A state
 			// outside these four cases is still stored but changes no art.
-			switch( (int)currentLevelState )
+			switch( currentLevelState )
 			{
-				case (int)UILevelState.level_Complete:
+				case UILevelState.level_Complete:
 				{
 					if (frame != null)	
 					{
@@ -38,7 +38,7 @@ namespace EscapeEngine.UILogic
 				}
 				break;
 				
-				case (int)UILevelState.level_Open:
+				case UILevelState.level_Open:
 				{
 					if (frame != null)	
 					{
@@ -49,7 +49,7 @@ namespace EscapeEngine.UILogic
 				}
 				break;
 				
-				case (int)UILevelState.level_Close:
+				case UILevelState.level_Close:
 				{
 					if (frame != null)	
 					{
@@ -60,7 +60,7 @@ namespace EscapeEngine.UILogic
 				}
 				break;				
 				
-				case (int)UILevelState.level_Lock:
+				case UILevelState.level_Lock:
 				{
 					if (frame != null)	
 					{
